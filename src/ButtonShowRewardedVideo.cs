@@ -1,0 +1,19 @@
+using AppAdvisory.Ads;
+using UnityEngine;
+
+public class ButtonShowRewardedVideo : ButtonBase
+{
+	private void Start()
+	{
+		SetText("Show Rewarded Video");
+	}
+
+	public override void OnClicked()
+	{
+		// The callback flag reports whether the reward was earned, and is only logged here.
+		Singleton<AdsManager>.instance.ShowRewardedVideo(delegate(bool obj)
+		{
+			MonoBehaviour.print("rewarded video success ? ===> " + obj);
+		});
+	}
+}
