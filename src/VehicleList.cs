@@ -24,7 +24,7 @@ public class VehicleList : MonoBehaviour
 
 	internal GameObject[] playerCars;
 
-	internal VehicleList.Vehicle_List _vehicleList;
+	internal Vehicle_List _vehicleList;
 
 	public static VehicleList Instance
 	{
@@ -32,7 +32,7 @@ public class VehicleList : MonoBehaviour
 		{
 			if (_Instance == null)
 			{
-				_Instance = (VehicleList.FindObjectOfType(typeof(VehicleList)) as VehicleList);
+				_Instance = FindObjectOfType(typeof(VehicleList)) as VehicleList;
 			}
 			return _Instance;
 		}
@@ -40,12 +40,12 @@ public class VehicleList : MonoBehaviour
 
 	private void Awake()
 	{
-		playerCars = new GameObject[Enum.GetValues(typeof(VehicleList.Vehicle_List)).Length];
+		playerCars = new GameObject[Enum.GetValues(typeof(Vehicle_List)).Length];
 		for (int i = 0; i < playerCars.Length; i++)
 		{
 			// Slot i loads the prefab named after the enum member with value i, so renaming or
 			// reordering members changes what loads; a missing prefab leaves null.
-			playerCars[i] = (Resources.Load("PlayerVehicles/" + Enum.GetName(typeof(VehicleList.Vehicle_List), i), typeof(GameObject)) as GameObject);
+			playerCars[i] = Resources.Load("PlayerVehicles/" + Enum.GetName(typeof(Vehicle_List), i), typeof(GameObject)) as GameObject;
 		}
 	}
 }
