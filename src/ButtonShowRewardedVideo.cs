@@ -1,5 +1,4 @@
 using AppAdvisory.Ads;
-using UnityEngine;
 
 public class ButtonShowRewardedVideo : ButtonBase
 {
@@ -11,9 +10,9 @@ public class ButtonShowRewardedVideo : ButtonBase
 	public override void OnClicked()
 	{
 		// The callback flag reports whether the reward was earned, and is only logged here.
-		Singleton<AdsManager>.instance.ShowRewardedVideo(delegate(bool obj)
+		Singleton<AdsManager>.instance.ShowRewardedVideo(delegate(bool success)
 		{
-			MonoBehaviour.print("rewarded video success ? ===> " + obj);
+			print("rewarded video success ? ===> " + success);
 		});
 	}
 }
